@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+
+namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.Bulk
+{
+    /// <summary>
+    /// Auto-generated COM interface wrapping class for interface Ipms::DataAccess::Bulk::IPMSBulkDataAccess.
+    /// </summary>
+    [Guid("9599D067-27E4-11D3-8C85-00C04F9DE824")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport]
+    public interface IPMSBulkDataAccess
+    {
+        // IPMSBulkDataAccess
+        void getBulk([In] Int32 lMax, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] byte[] b, out Int32 lAct);
+
+    }
+
+}

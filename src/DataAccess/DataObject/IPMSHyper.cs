@@ -1,0 +1,35 @@
+#pragma warning disable 108, 114, 1591
+
+namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.DataObject
+{
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    ///Interface IPMSHyper
+    ///<para></para>
+    ///<para></para>
+    /// </summary>
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.GuidAttribute("74ADBF3C-AEBF-11D2-98A7-0060080C2762")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IPMSHyper
+    {
+        
+        /// <summary>
+        ///IPMSHyper.getValue
+        ///<para></para>
+        ///</summary>
+        /// <param name="value_Renamed">out parameter.</param>
+        void getValue(out long value_Renamed);
+        
+        /// <summary>
+        ///IPMSHyper.setValue
+        ///<para></para>
+        ///</summary>
+        /// <param name="value_Renamed">in parameter.</param>
+        void setValue([System.Runtime.InteropServices.In()] long value_Renamed);
+    }
+}
+
+#pragma warning restore 108, 114, 1591

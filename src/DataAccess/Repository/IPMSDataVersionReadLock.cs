@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.Repository
+{
+    [Guid("B5BC8B17-ABAD-11D2-98A4-0060080C2762")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport]
+    public interface IPMSDataVersionReadLock
+    {
+        /// <summary>
+        /// k carries no In attribute, but a string is marshalled in only regardless.
+        /// </summary>
+        void versionReadLock(string k, out string l);
+        void versionReadUnLock([In] string l);
+        /// <summary>
+        /// x and y are both sized by n (parameter 0), so y must already be allocated with at least
+        /// n elements before the call. The HRESULT is returned, and the values of a and y are meant
+        /// to be read alongside it.
+        /// </summary>
+        [PreserveSig]
+        int versionReadLocks([In] int n, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] x, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] y, out int a);
+        /// <summary>
+        /// n must equal x.Length for the same reason as in versionReadLocks.
+        /// </summary>
+        void versionReadUnLocks([In] int n, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] x);
+    }
+}
