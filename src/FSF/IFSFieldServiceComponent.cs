@@ -22,11 +22,10 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.FSF
         /// </summary>
         void IsResetRequired(out bool pbResetRequired, out FSFWTypeDefs.tagFSFWStatusCode pRetCode);
         /// <summary>
-        /// lTypeOfReset is a C# long, which is 64 bits. The native side must declare a 64-bit
-        /// parameter to match; if it expects a 32-bit value, the stack layout differs and later
-        /// arguments are read wrongly.
+        /// lTypeOfReset is a 32-bit int, the width of the IDL long it stands for, so that the
+        /// arguments after it sit where the native side reads them.
         /// </summary>
-        void Reset([In()] long lTypeOfReset, out FSFWTypeDefs.tagFSFWStatusCode pRetCode);
+        void Reset([In()] int lTypeOfReset, out FSFWTypeDefs.tagFSFWStatusCode pRetCode);
         /// <summary>
         /// The capability is looked up by the name passed in bstrCapability, and the answer comes
         /// back as a string through the out parameter.
