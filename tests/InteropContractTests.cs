@@ -6,6 +6,7 @@ using Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.Convert;
 using Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.Exceptions.DataAccess;
 using Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.FSF;
 using Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.log;
+using Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.Utilities;
 
 namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.Tests
 {
@@ -98,6 +99,25 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.Tests
 
             var duplicated = interfaces.GroupBy(t => t.GUID).Where(g => g.Count() > 1).Select(g => g.Key);
             Assert.Empty(duplicated);
+        }
+
+        [Fact]
+        public void ResetPassesItsTypeAsThe32BitIdlLong()
+        {
+            var typeOfReset = typeof(IFSFieldServiceComponent).GetMethod(nameof(IFSFieldServiceComponent.Reset)).GetParameters()[0];
+
+            Assert.Equal(typeof(int), typeOfReset.ParameterType);
+        }
+
+        [Fact]
+        public void EnumeratorNextFillsItsArrayWithRawPointers()
+        {
+            var elements = typeof(IPMSEnumerator).GetMethod(nameof(IPMSEnumerator.next)).GetParameters()[2];
+            var marshalAs = (MarshalAsAttribute)Attribute.GetCustomAttribute(elements, typeof(MarshalAsAttribute));
+
+            Assert.Equal(typeof(IntPtr[]), elements.ParameterType);
+            Assert.Equal(UnmanagedType.LPArray, marshalAs.Value);
+            Assert.Equal(UnmanagedType.SysInt, marshalAs.ArraySubType);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.Utilities
         //
         //   ppIUnknown:
         //     Tthe array containing the references to the elements.
-        void next([In] int nrOfElements, [In] ref Guid riid, [Out] [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.IUnknown, SizeParamIndex = 0)] IntPtr[] ppIUnknown, out int pActualMembers);
+        void next([In] int nrOfElements, [In] ref Guid riid, [Out] [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.SysInt, SizeParamIndex = 0)] IntPtr[] ppIUnknown, out int pActualMembers);
         //
         // Summary:
         //     Skip the next elements in the list.
