@@ -20,15 +20,15 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.DataObject
         ///IPMSDataROID.getValue
         ///<para></para>
         ///</summary>
-        /// <param name="value_Renamed">out parameter.</param>
-        void getValue([System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string value_Renamed);
+        /// <param name="value">out parameter.</param>
+        void getValue([System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string value);
         
         /// <summary>
         ///IPMSDataROID.setValue
         ///<para></para>
         ///</summary>
-        /// <param name="value_Renamed">in parameter.</param>
-        void setValue([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string value_Renamed);
+        /// <param name="value">in parameter.</param>
+        void setValue([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string value);
     }
 }
 

@@ -20,15 +20,15 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.DataObject
         ///IPMSHyper.getValue
         ///<para></para>
         ///</summary>
-        /// <param name="value_Renamed">out parameter.</param>
-        void getValue(out long value_Renamed);
+        /// <param name="value">out parameter.</param>
+        void getValue(out long value);
         
         /// <summary>
         ///IPMSHyper.setValue
         ///<para></para>
         ///</summary>
-        /// <param name="value_Renamed">in parameter.</param>
-        void setValue([System.Runtime.InteropServices.In()] long value_Renamed);
+        /// <param name="value">in parameter.</param>
+        void setValue([System.Runtime.InteropServices.In()] long value);
     }
 }
 

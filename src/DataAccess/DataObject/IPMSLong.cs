@@ -20,15 +20,15 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.DataObject
         ///IPMSLong.getValue
         ///<para></para>
         ///</summary>
-        /// <param name="value_Renamed">out parameter.</param>
-        void getValue(out int value_Renamed);
+        /// <param name="value">out parameter.</param>
+        void getValue(out int value);
         
         /// <summary>
         ///IPMSLong.setValue
         ///<para></para>
         ///</summary>
-        /// <param name="value_Renamed">in parameter.</param>
-        void setValue([System.Runtime.InteropServices.In()] int value_Renamed);
+        /// <param name="value">in parameter.</param>
+        void setValue([System.Runtime.InteropServices.In()] int value);
     }
 }
 

@@ -53,8 +53,8 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.DataObject
         ///<para></para>
         ///</summary>
         /// <param name="index">in parameter.</param>
-        /// <param name="value_Renamed">in parameter.</param>
-        void setElement([System.Runtime.InteropServices.In()] int index, [System.Runtime.InteropServices.In()] int value_Renamed);
+        /// <param name="value">in parameter.</param>
+        void setElement([System.Runtime.InteropServices.In()] int index, [System.Runtime.InteropServices.In()] int value);
         
         /// <summary>
         ///IPMSLongArray.setElementsRange
