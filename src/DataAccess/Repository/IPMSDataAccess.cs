@@ -11,11 +11,11 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.Repository
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPMSDataAccess
     {
-        void accessObject([In] [MarshalAs(UnmanagedType.BStr)] string k, [In] ref Guid riid, [Out] out IntPtr ppIPersistentDataObject);
+        void accessObject([In] [MarshalAs(UnmanagedType.BStr)] string key, [In] ref Guid riid, [Out] out IntPtr ppIPersistentDataObject);
 
         /// <summary>
-        /// SizeParamIndex = 0 makes n the number of keys marshalled from x.
+        /// SizeParamIndex = 0 makes n the number of keys marshalled.
         /// </summary>
-        void accessObjects([In] int n, [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] x, [In] ref Guid riid, [Out] out IntPtr ppIOrderedCollection);
+        void accessObjects([In] int n, [In] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] keys, [In] ref Guid riid, [Out] out IntPtr ppIOrderedCollection);
     }
 }

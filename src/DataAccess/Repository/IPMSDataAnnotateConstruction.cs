@@ -10,10 +10,10 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.Repository
     [Guid("B5BC8B16-ABAD-11D2-98A4-0060080C2762")]
     public interface IPMSDataAnnotateConstruction
     {
-        void annotateUnderConstruction([In] [MarshalAs(UnmanagedType.BStr)] string k);
+        void annotateUnderConstruction([In] [MarshalAs(UnmanagedType.BStr)] string key);
 
-        void deannotateUnderConstruction([In] [MarshalAs(UnmanagedType.BStr)] string k);
+        void deannotateUnderConstruction([In] [MarshalAs(UnmanagedType.BStr)] string key);
 
-        void isUnderConstruction([In] [MarshalAs(UnmanagedType.BStr)] string k, [Out] out int pbResult);
+        void isUnderConstruction([In] [MarshalAs(UnmanagedType.BStr)] string key, [Out] out int pbResult);
     }
 }

@@ -9,20 +9,20 @@ namespace Zentevik.EvvaVex.Private.Base.Com2Dotnet.Ipms.DataAccess.Repository
     public interface IPMSDataVersionReadLock
     {
         /// <summary>
-        /// k carries no In attribute, but a string is marshalled in only regardless.
+        /// key carries no In attribute, but a string is marshalled in only regardless.
         /// </summary>
-        void versionReadLock(string k, out string l);
-        void versionReadUnLock([In] string l);
+        void versionReadLock(string key, out string readLock);
+        void versionReadUnLock([In] string readLock);
         /// <summary>
-        /// x and y are both sized by n (parameter 0), so y must already be allocated with at least
-        /// n elements before the call. The HRESULT is returned, and the values of a and y are meant
-        /// to be read alongside it.
+        /// keys and readLocks are both sized by n (parameter 0), so readLocks must already be
+        /// allocated with at least n elements before the call. The HRESULT is returned, and the
+        /// values of a and readLocks are meant to be read alongside it.
         /// </summary>
         [PreserveSig]
-        int versionReadLocks([In] int n, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] x, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] y, out int a);
+        int versionReadLocks([In] int n, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] keys, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] readLocks, out int a);
         /// <summary>
-        /// n must equal x.Length for the same reason as in versionReadLocks.
+        /// n must equal readLocks.Length for the same reason as in versionReadLocks.
         /// </summary>
-        void versionReadUnLocks([In] int n, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] x);
+        void versionReadUnLocks([In] int n, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] string[] readLocks);
     }
 }
